@@ -10,6 +10,6 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
         /// <summary>
         /// Constant value for the enumeration value LAC CRM
         /// </summary>
-        public static readonly Dynamics.AX.Application.LACConnectionType CRM = (Dynamics.AX.Application.LACConnectionType)(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue(@"LACConnectionType", @"CRM"));
+        public static readonly LACConnectionType CRM = (LACConnectionType)PredefinedFunctions.EnumSymbol2EnumValue(@"LACConnectionType", @"CRM");
     }
 }
